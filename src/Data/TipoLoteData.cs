@@ -97,7 +97,7 @@ namespace VALVAVEX.Core.Data
                 val = (from i in ctx.TipoLote
                        where i.Id == id
                        select i).Single<TipoLote>();
-                Core.Funciones.DescubrirPropiedades(val);
+                Funciones.DescubrirPropiedades(val);
             }
             catch (Exception)
             {
@@ -132,7 +132,7 @@ namespace VALVAVEX.Core.Data
                 if (sistema != null) Listado = Listado.Where(E => E.Sistema == sistema);
 
                 Listado = Listado.OrderBy(E => E.Descripcion);
-                Core.Funciones.DescubrirPropiedades(Listado);
+                Funciones.DescubrirPropiedades(Listado);
                 // ToList runs the composed query here, so the rows are fetched before the finally
                 // block may dispose the context.
                 val = Listado.ToList();

@@ -7,15 +7,11 @@ namespace VALVAVEX.Core.Data {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("ValvavexDataSet")]
     public partial class ValvavexDataSet : DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class CubricionRow : DataRow {
-            private CubricionDataTable tableCubricion;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]

@@ -4,9 +4,6 @@ namespace VALVAVEX.Core.Data {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ValvavexDataSet")]
     public partial class ValvavexDataSet : global::System.Data.DataSet {
         
         
