@@ -15,7 +15,7 @@ namespace VALVAVEX.Core.Tests
         }
 
         [Fact]
-        public void AttributesReadBackThroughReflection()
+        public void AtributosSeLeenPorReflexion()
         {
             var campo = typeof(Prueba).GetField("Vaca");
             var descripcion = (EnumDescription)campo.GetCustomAttributes(typeof(EnumDescription), false).Single();
@@ -28,7 +28,7 @@ namespace VALVAVEX.Core.Tests
         }
 
         [Fact]
-        public void LengthMismatchThrows()
+        public void LongitudesDistintasLanzan()
         {
             Assert.Throws<ArgumentNullException>(() => new EnumConfig(new[] { "a", "b" }, new object[] { 1 }, null));
         }

@@ -22,7 +22,7 @@ namespace VALVAVEX.Core.Tests
         }
 
         [Fact]
-        public void ReadsOnlyPrefixedPropertiesOfObjectAndQuery()
+        public void LeeSoloLasPropiedadesConPrefijo()
         {
             var uno = new Registro();
             Funciones.DescubrirPropiedades((object)uno);
@@ -39,7 +39,7 @@ namespace VALVAVEX.Core.Tests
         }
 
         [Fact]
-        public void NullAndFailingGettersAreSwallowed()
+        public void NulosYErroresSeIgnoran()
         {
             Funciones.DescubrirPropiedades((object)null);
             Funciones.DescubrirPropiedades((object)new Fallido());

@@ -9,7 +9,7 @@ namespace VALVAVEX.Core.Tests
     public class InformesTests
     {
         [Fact]
-        public void ReportLoadsItsSectionsAndParameters()
+        public void InformeCargaSusSeccionesYParametros()
         {
             var cache = new CachedAnimalesImproductivos();
             new Container().Add(cache);
