@@ -154,18 +154,25 @@ namespace VALVAVEX.Core.Tests
             Baja(7031);
             Fila("DiagAnimal", "Id, IdAnimal, IdEnfermedad, IdVeterinario, Diagnostico, Fecha", 7001, 7030, 1, 7001, "Mastitis", D1);
             Fila("DiagAnimal", "Id, IdAnimal, IdEnfermedad, IdVeterinario, Diagnostico, Fecha", 7002, 7031, 1, 7001, "Cojera", D1);
+            Fila("DiagAnimal", "Id, IdAnimal, IdEnfermedad, IdVeterinario, Diagnostico, Fecha", 7003, 7030, 1, 7001, "Cojera", D2);
             var ta = new TratEnfermedadTableAdapter();
             Assert.Null(ta.ObtenerMaxId());
 
-            ta.Insertar((ta.ObtenerMaxId() ?? 0) + 1, 7001, 7001, "Antibiotico", 5, 1.5m, null, D2, true);
-            ta.Insertar((ta.ObtenerMaxId() ?? 0) + 1, 7002, 7001, "Reposo", 10, null, null, D2, true);
-            Assert.Equal(2, ta.ObtenerMaxId());
+            // Two treatments of the animal 7030, one of the removed 7031.
+            ta.Insertar(7030, 7001, 7001, "Antibiotico", 5, 1.5m, null, D2, true);
+            ta.Insertar(ta.ObtenerMaxId().Value + 1, 7003, 7001, "Reposo", 10, null, null, D2, true);
+            ta.Insertar(ta.ObtenerMaxId().Value + 1, 7002, 7001, "Cura", 3, null, null, D2, true);
+            Assert.Equal(7032, ta.ObtenerMaxId());
 
-            Assert.Equal(new[] { "Antibiotico", "Reposo" }, Col<string>(ta.ObtenerTratamientosParaGrid(), "Detalle").OrderBy(x => x));
-            Assert.Equal(new[] { "Enferma", "Vendida" }, Col<string>(ta.GetData(), "NombreAnimal").OrderBy(x => x));
+            Assert.Equal(new[] { "Antibiotico", "Cura", "Reposo" }, Col<string>(ta.ObtenerTratamientosParaGrid(), "Detalle").OrderBy(x => x));
+            // The list joins Animal on the treatment's own id, as its SQL says.
+            var lista = ta.GetData();
+            Assert.Equal(new[] { 7030, 7031 }, Ids(lista).OrderBy(x => x));
+            Assert.Equal(new[] { "Enferma", "Vendida" }, Col<string>(lista, "NombreAnimal").OrderBy(x => x));
+            Assert.Equal(2, ta.Fill(new ValvavexDataSet.TratEnfermedadDataTable()));
             var deExplotacion = ta.ObtenerTratamientos(707);
-            Assert.Equal(new[] { 1 }, Ids(deExplotacion));
-            var t = deExplotacion[0];
+            Assert.Equal(new[] { 7030, 7031 }, Ids(deExplotacion).OrderBy(x => x));
+            var t = deExplotacion.FindById(7030);
             Assert.Equal(new[] { "Enferma", "Ana Gil", "Antibiotico" }, new[] { t.NombreAnimal, t.NombreCompleto, t.DetalleTratamiento });
             Assert.Equal(D2, t.FechaTratamiento);
         }

@@ -184,7 +184,7 @@ namespace VALVAVEX.Core.Data.ValvavexDataSetTableAdapters {
 FROM         TratEnfermedad INNER JOIN
                       DiagAnimal ON TratEnfermedad.IdDiagnostico = DiagAnimal.Id INNER JOIN
                       Veterinario ON TratEnfermedad.IdVeterinario = Veterinario.Id INNER JOIN
-                      Animal ON DiagAnimal.IdAnimal = Animal.Id
+                      Animal ON TratEnfermedad.Id = Animal.Id
 ";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlServerCe.SqlCeCommand();
