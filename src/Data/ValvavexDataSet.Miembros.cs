@@ -163,6 +163,10 @@ namespace VALVAVEX.Core.Data {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AnimalRow(builder); }
             protected override Type GetRowType() { return typeof(AnimalRow); }
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if (this.AnimalRowChanging != null) this.AnimalRowChanging(this, e);
+            }
         }
 
         public partial class AnimalRow {
@@ -270,6 +274,22 @@ namespace VALVAVEX.Core.Data {
             }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TratEnfermedadRow(builder); }
             protected override Type GetRowType() { return typeof(TratEnfermedadRow); }
+            protected override void OnRowChanging(DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if (this.TratEnfermedadRowChanging != null) this.TratEnfermedadRowChanging(this, e);
+            }
+            protected override void OnRowChanged(DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if (this.TratEnfermedadRowChanged != null) this.TratEnfermedadRowChanged(this, e);
+            }
+            protected override void OnRowDeleting(DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if (this.TratEnfermedadRowDeleting != null) this.TratEnfermedadRowDeleting(this, e);
+            }
+            protected override void OnRowDeleted(DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if (this.TratEnfermedadRowDeleted != null) this.TratEnfermedadRowDeleted(this, e);
+            }
         }
     }
 }

@@ -48,5 +48,27 @@ namespace VALVAVEX.Core.Tests
             ds.TratEnfermedad.Rows.Add(trat);
             Assert.Equal(4.5m, ds.TratEnfermedad.FindById(3).SupresionLeche);
         }
+
+        [Fact]
+        public void TablasLanzanSusEventosDeFila()
+        {
+            ValvavexDataSet ds = new ValvavexDataSet();
+            var vistos = new System.Collections.Generic.List<string>();
+            ds.TratEnfermedad.TratEnfermedadRowChanging += (s, e) => vistos.Add("changing " + e.Action);
+            ds.TratEnfermedad.TratEnfermedadRowChanged += (s, e) => vistos.Add("changed " + e.Action);
+            ds.TratEnfermedad.TratEnfermedadRowDeleting += (s, e) => vistos.Add("deleting");
+            ds.TratEnfermedad.TratEnfermedadRowDeleted += (s, e) => vistos.Add("deleted");
+            ds.Animal.AnimalRowChanging += (s, e) => vistos.Add("animal " + e.Action);
+
+            ValvavexDataSet.TratEnfermedadRow trat = (ValvavexDataSet.TratEnfermedadRow)ds.TratEnfermedad.NewRow();
+            trat.Id = 1;
+            ds.TratEnfermedad.AddTratEnfermedadRow(trat);
+            trat.Delete();
+            ValvavexDataSet.AnimalRow animal = (ValvavexDataSet.AnimalRow)ds.Animal.NewRow();
+            animal.Id = 1;
+            ds.Animal.Rows.Add(animal);
+
+            Assert.Equal(new[] { "changing Add", "changed Add", "deleting", "deleted", "animal Add" }, vistos);
+        }
     }
 }
