@@ -121,6 +121,16 @@ namespace VALVAVEX.Core.Tests
                 ParcelaData.Insertar, ParcelaData.GetParcela, ParcelaData.GetParcelaOP, ParcelaData.Actualizar, ParcelaData.Eliminar, false);
         }
 
+        [Fact]
+        public void TextoSinDistinguirMayusculas()
+        {
+            ProcesoData.Insertar(new Proceso { IdModulo = 404, Nombre = "Alta lote", Formulario = "FrmLote", ValorBoolInicial = true });
+            Assert.Equal(new[] { "Alta lote" }, De(ProcesoData.GetProcesos(404, "alta lote", "frmlote", null), p => p.Nombre));
+            ParcelaData.Insertar(new Parcela { IdTitular = 404, Nombre = "Bajo", Poligono = "P1", Extension = 1 });
+            ParcelaData.Insertar(new Parcela { IdTitular = 404, Nombre = "arroyo Blanco", Poligono = "P2", Extension = 1 });
+            Assert.Equal(new[] { "arroyo Blanco", "Bajo" }, De(ParcelaData.GetParcelas(null, 404, "", "", null), p => p.Nombre));
+        }
+
         // TipoLote and TipoAborto: a description substring and the Sistema flag, null or empty
         // skipping each.
         static void DescripcionSistema<T>(Func<string, bool, T> crear, Action<T> insertar, Func<string, bool?, List<T>> buscar, Func<T, string> descripcion)
