@@ -14,6 +14,7 @@ namespace VALVAVEX.Core.Data{
             catch (Exception e)
             {
                 Traza.Registrar(e);
+                throw;
             }
         }
 

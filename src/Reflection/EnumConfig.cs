@@ -36,7 +36,7 @@ namespace VALVAVEX.Core.Reflection
             // Names and values are paired by index, so a length mismatch throws before any pair is
             // added.
             if (nombres.Length != valores.Length)
-                throw new ArgumentNullException("nombres");
+                throw new ArgumentException("nombres y valores tienen distinta longitud", "nombres");
             TipoClaseBase = tipoClaseBase;
             valoresOriginales = valores;
             for (int cont = 0; cont < nombres.Length; cont++)

@@ -259,16 +259,18 @@ namespace VALVAVEX.Core.Tests
             var escucha = new Escucha();
             Trace.Listeners.Add(escucha);
             BaseDatos.Ejecutar("ALTER TABLE Baja RENAME TO BajaAparte");
+            Exception error;
             try
             {
-                BajaTA.InsertarBaja(1, 7070, "Venta", D2);
+                error = Assert.ThrowsAny<Exception>(() => BajaTA.InsertarBaja(1, 7070, "Venta", D2));
             }
             finally
             {
                 BaseDatos.Ejecutar("ALTER TABLE BajaAparte RENAME TO Baja");
                 Trace.Listeners.Remove(escucha);
             }
-            Assert.Contains("Baja", Assert.IsAssignableFrom<Exception>(Assert.Single(escucha.Datos)).Message);
+            Assert.Contains("Baja", error.Message);
+            Assert.Same(error, Assert.Single(escucha.Datos));
         }
 
         [Fact]

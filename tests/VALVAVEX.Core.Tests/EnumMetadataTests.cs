@@ -30,7 +30,7 @@ namespace VALVAVEX.Core.Tests
         [Fact]
         public void LongitudesDistintasLanzan()
         {
-            Assert.Throws<ArgumentNullException>(() => new EnumConfig(new[] { "a", "b" }, new object[] { 1 }, null));
+            Assert.Throws<ArgumentException>(() => new EnumConfig(new[] { "a", "b" }, new object[] { 1 }, null));
         }
     }
 }
