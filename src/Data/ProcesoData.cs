@@ -57,11 +57,11 @@ namespace VALVAVEX.Core.Data
         public static Proceso GetProceso(int id)
         {
             Proceso procesoEnc = null;
-            VALVAVEXDataContext VALVAVEX = BDController.NuevoContexto;
+            VALVAVEXDataContext contexto = BDController.NuevoContexto;
             
             try
             {
-                procesoEnc = VALVAVEX.Proceso
+                procesoEnc = contexto.Proceso
                     .Single(E => E.Id == id);
                 Funciones.DescubrirPropiedades(procesoEnc);
             }
@@ -70,7 +70,7 @@ namespace VALVAVEX.Core.Data
             finally
             {
                 // While a transaction is active the context is left undisposed.
-                if (!BDController.TransaccionActiva) VALVAVEX.Dispose();
+                if (!BDController.TransaccionActiva) contexto.Dispose();
             }
 
             return procesoEnc;
@@ -79,12 +79,12 @@ namespace VALVAVEX.Core.Data
         public static List<Proceso> GetProcesos(int? idModulo, string nombre, string formulario, bool? valorBoolInicial)
         {
             List<Proceso> procesosEnc = null;
-            VALVAVEXDataContext VALVAVEX = BDController.NuevoContexto;
+            VALVAVEXDataContext contexto = BDController.NuevoContexto;
             IQueryable<Proceso> consultaProcesos;
 
             try
             {
-                consultaProcesos = VALVAVEX.Proceso;
+                consultaProcesos = contexto.Proceso;
 
                 if (idModulo.HasValue)
                     consultaProcesos = consultaProcesos.Where(E =>
@@ -116,7 +116,7 @@ namespace VALVAVEX.Core.Data
             }
             finally
             {
-                if (!BDController.TransaccionActiva) VALVAVEX.Dispose();
+                if (!BDController.TransaccionActiva) contexto.Dispose();
             }
 
             return procesosEnc;
