@@ -40,7 +40,7 @@ namespace VALVAVEX.Core.Reflection
             TipoClaseBase = tipoClaseBase;
             valoresOriginales = valores;
             for (int cont = 0; cont < nombres.Length; cont++)
-                Valores.Add(new KeyValuePair<string, object>((string)nombres.GetValue(cont), valores[cont]));
+                Valores.Add(new KeyValuePair<string, object>(nombres[cont], valores[cont]));
         }
     }
 }
