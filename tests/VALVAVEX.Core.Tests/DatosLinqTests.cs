@@ -1,6 +1,6 @@
 // Tests of the LINQ to SQL data classes (accounts, processes, programs, stock movements, lot types,
 // plots, abortion types) and of the alert rows, on gexvocce.sdf. Holder and farm ids 400-499, and 4
-// for the accounts of the trial.
+// for the accounts.
 using System;
 using System.Collections.Generic;
 using System.Linq;
